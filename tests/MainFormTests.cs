@@ -108,5 +108,64 @@ namespace Song_Divider_by_Language.Tests
 				CollectionAssert.IsEmpty(Field<ListBox>(form, "listSongs").Items);
 			});
 		}
+
+		[Test]
+		public void EachLanguageButtonMovesTheSelectedSongIntoItsFolder()
+		{
+			string[][] buttons = {
+				new[] { "btnEnglish", "English" }, new[] { "btnHindi", "Hindi" }, new[] { "btnTamil", "Tamil" },
+				new[] { "btnOther", "Other" }, new[] { "btnMusic", "Background" }, new[] { "btnSinhala", "Sinhala" },
+				new[] { "btnSpanish", "Spanish" }, new[] { "btnPortuguese", "Portuguese" } };
+			foreach (string[] button in buttons)
+			{
+				File.WriteAllText(Path.Combine(this.folder, button[1] + ".mp3"), "");
+			}
+			File.WriteAllText(Path.Combine(this.folder, "last.mp3"), "");
+			Run(form =>
+			{
+				SelectFolder(form, this.folder);
+				ListBox listSongs = Field<ListBox>(form, "listSongs");
+				foreach (string[] button in buttons)
+				{
+					string song = Path.Combine(this.folder, button[1] + ".mp3");
+					listSongs.SelectedItem = song;
+					Field<Button>(form, button[0]).PerformClick();
+					Assert.IsTrue(File.Exists(Path.Combine(this.folder, button[1], button[1] + ".mp3")), button[0]);
+					Assert.IsFalse(File.Exists(song), button[0]);
+					CollectionAssert.DoesNotContain(listSongs.Items, song, button[0]);
+					Assert.AreEqual("Success, Choose another file", Field<Label>(form, "lblStatus").Text, button[0]);
+				}
+			});
+		}
+
+		[Test]
+		public void LanguageButtonWithNoFolderChosenMovesNothing()
+		{
+			Run(form =>
+			{
+				Field<ListBox>(form, "listSongs").SelectedIndex = 0;
+				Field<Button>(form, "btnEnglish").PerformClick();
+				CollectionAssert.AreEqual(new[] { "No songs in the list" }, this.captions);
+				Assert.IsFalse(Directory.Exists(@"\English"));
+			});
+		}
+
+		[Test]
+		public void LanguageButtonKeepsTheSongWhenTheFolderHoldsOneOfThatName()
+		{
+			File.WriteAllText(Path.Combine(this.folder, "a.mp3"), "");
+			File.WriteAllText(Path.Combine(this.folder, "b.mp3"), "");
+			Directory.CreateDirectory(Path.Combine(this.folder, "Tamil"));
+			File.WriteAllText(Path.Combine(this.folder, "Tamil", "a.mp3"), "");
+			Run(form =>
+			{
+				SelectFolder(form, this.folder);
+				ListBox listSongs = Field<ListBox>(form, "listSongs");
+				listSongs.SelectedItem = Path.Combine(this.folder, "a.mp3");
+				Field<Button>(form, "btnTamil").PerformClick();
+				Assert.AreEqual("Error", this.captions.Last());
+				CollectionAssert.Contains(listSongs.Items, Path.Combine(this.folder, "a.mp3"));
+			});
+		}
 	}
 }

@@ -58,7 +58,7 @@ namespace Song_Divider_by_Language
 					System.IO.Directory.CreateDirectory(this.folderBrowserDialog1.SelectedPath.ToString() + "\\" + @"English");
 				}
 				// Move the files
-				int index = this.listSongs.SelectedItem.ToString().LastIndexOf('\\');
+				int index = this.listSongs.SelectedItem.ToString().LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 				string fileName = this.listSongs.SelectedItem.ToString().Substring(index + 1);
 				try
 				{
@@ -89,7 +89,7 @@ namespace Song_Divider_by_Language
 					System.IO.Directory.CreateDirectory(this.folderBrowserDialog1.SelectedPath.ToString()+"\\"+@"Hindi");
 				}
 
-				int index = this.listSongs.SelectedItem.ToString().LastIndexOf('\\');
+				int index = this.listSongs.SelectedItem.ToString().LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 				string fileName = this.listSongs.SelectedItem.ToString().Substring(index+1);
 				try
 				{
@@ -121,7 +121,7 @@ namespace Song_Divider_by_Language
 					System.IO.Directory.CreateDirectory(this.folderBrowserDialog1.SelectedPath.ToString() + "\\" + @"Sinhala");
 				}
 
-				int index = this.listSongs.SelectedItem.ToString().LastIndexOf('\\');
+				int index = this.listSongs.SelectedItem.ToString().LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 				string fileName = this.listSongs.SelectedItem.ToString().Substring(index + 1);
 				try
 				{
@@ -152,7 +152,7 @@ namespace Song_Divider_by_Language
 					System.IO.Directory.CreateDirectory(this.folderBrowserDialog1.SelectedPath.ToString()+"\\"+@"Tamil");
 				}
 
-				int index = this.listSongs.SelectedItem.ToString().LastIndexOf('\\');
+				int index = this.listSongs.SelectedItem.ToString().LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 				string fileName = this.listSongs.SelectedItem.ToString().Substring(index+1);
 				try
 				{
@@ -183,7 +183,7 @@ namespace Song_Divider_by_Language
 					System.IO.Directory.CreateDirectory(this.folderBrowserDialog1.SelectedPath.ToString()+"\\"+@"Other");
 				}
 
-				int index = this.listSongs.SelectedItem.ToString().LastIndexOf('\\');
+				int index = this.listSongs.SelectedItem.ToString().LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 				string fileName = this.listSongs.SelectedItem.ToString().Substring(index+1);
 				try
 				{
@@ -214,7 +214,7 @@ namespace Song_Divider_by_Language
 					System.IO.Directory.CreateDirectory(this.folderBrowserDialog1.SelectedPath.ToString() + "\\" + @"Background");
 				}
 
-				int index = this.listSongs.SelectedItem.ToString().LastIndexOf('\\');
+				int index = this.listSongs.SelectedItem.ToString().LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 				string fileName = this.listSongs.SelectedItem.ToString().Substring(index + 1);
 				try
 				{
@@ -246,7 +246,7 @@ namespace Song_Divider_by_Language
 					System.IO.Directory.CreateDirectory(this.folderBrowserDialog1.SelectedPath.ToString() + "\\" + @"Spanish");
 				}
 
-				int index = this.listSongs.SelectedItem.ToString().LastIndexOf('\\');
+				int index = this.listSongs.SelectedItem.ToString().LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 				string fileName = this.listSongs.SelectedItem.ToString().Substring(index + 1);
 				try
 				{
@@ -277,7 +277,7 @@ namespace Song_Divider_by_Language
 					System.IO.Directory.CreateDirectory(this.folderBrowserDialog1.SelectedPath.ToString() + "\\" + @"Portuguese");
 				}
 
-				int index = this.listSongs.SelectedItem.ToString().LastIndexOf('\\');
+				int index = this.listSongs.SelectedItem.ToString().LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 				string fileName = this.listSongs.SelectedItem.ToString().Substring(index + 1);
 				try
 				{
