@@ -116,18 +116,15 @@ namespace Song_Divider_by_Language.Tests
 				new[] { "btnEnglish", "English" }, new[] { "btnHindi", "Hindi" }, new[] { "btnTamil", "Tamil" },
 				new[] { "btnOther", "Other" }, new[] { "btnMusic", "Background" }, new[] { "btnSinhala", "Sinhala" },
 				new[] { "btnSpanish", "Spanish" }, new[] { "btnPortuguese", "Portuguese" } };
-			foreach (string[] button in buttons)
-			{
-				File.WriteAllText(Path.Combine(this.folder, button[1] + ".mp3"), "");
-			}
-			File.WriteAllText(Path.Combine(this.folder, "last.mp3"), "");
 			Run(form =>
 			{
-				SelectFolder(form, this.folder);
 				ListBox listSongs = Field<ListBox>(form, "listSongs");
 				foreach (string[] button in buttons)
 				{
+					// the songs moved before stand in subfolders, so this is the only song listed
 					string song = Path.Combine(this.folder, button[1] + ".mp3");
+					File.WriteAllText(song, "");
+					SelectFolder(form, this.folder);
 					listSongs.SelectedItem = song;
 					Field<Button>(form, button[0]).PerformClick();
 					Assert.IsTrue(File.Exists(Path.Combine(this.folder, button[1], button[1] + ".mp3")), button[0]);

@@ -48,7 +48,7 @@ namespace Song_Divider_by_Language
 		}
 		void BtnEnglishClick(object sender, EventArgs e)
 		{
-			if (this.listSongs.Items.Count > 1 && this.listSongs.SelectedItem != null)
+			if (this.filePaths != null && this.listSongs.SelectedItem != null)
 			{
 				
 				MessageBox.Show(this.listSongs.SelectedItem.ToString() + " song selected to move to English", "Song ready to transfer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -79,7 +79,7 @@ namespace Song_Divider_by_Language
 		}
 		void BtnHindiClick(object sender, EventArgs e)
 		{
-			if (this.listSongs.Items.Count > 1 && this.listSongs.SelectedItem != null)
+			if (this.filePaths != null && this.listSongs.SelectedItem != null)
 			{
 				
 				MessageBox.Show(this.listSongs.SelectedItem.ToString() + " song selected to move to Hindi", "Song ready to transfer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -111,7 +111,7 @@ namespace Song_Divider_by_Language
 		}
 		void BtnSinhalaClick(object sender, EventArgs e)
 		{
-			if (this.listSongs.Items.Count > 1 && this.listSongs.SelectedItem != null)
+			if (this.filePaths != null && this.listSongs.SelectedItem != null)
 			{
 				
 				MessageBox.Show(this.listSongs.SelectedItem.ToString() + " song selected to move to Sinhala", "Song ready to transfer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -142,7 +142,7 @@ namespace Song_Divider_by_Language
 		}
 		void BtnTamilClick(object sender, EventArgs e)
 		{
-			if (this.listSongs.Items.Count > 1 && this.listSongs.SelectedItem != null)
+			if (this.filePaths != null && this.listSongs.SelectedItem != null)
 			{
 				
 				MessageBox.Show(this.listSongs.SelectedItem.ToString() + " song selected to move to Tamil", "Song ready to transfer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -173,7 +173,7 @@ namespace Song_Divider_by_Language
 		}
 		void BtnOtherClick(object sender, EventArgs e)
 		{
-			if (this.listSongs.Items.Count > 1 && this.listSongs.SelectedItem != null)
+			if (this.filePaths != null && this.listSongs.SelectedItem != null)
 			{
 				
 				MessageBox.Show(this.listSongs.SelectedItem.ToString() + " song selected to move to Other", "Song ready to transfer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -204,7 +204,7 @@ namespace Song_Divider_by_Language
 		}
 		void BtnMusicClick(object sender, EventArgs e)
 		{
-			if (this.listSongs.Items.Count > 1 && this.listSongs.SelectedItem != null)
+			if (this.filePaths != null && this.listSongs.SelectedItem != null)
 			{
 				
 				MessageBox.Show(this.listSongs.SelectedItem.ToString() + " song selected to move to Background", "Song ready to transfer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -236,7 +236,7 @@ namespace Song_Divider_by_Language
 		}
 		void BtnSpanishClick(object sender, EventArgs e)
 		{
-			if (this.listSongs.Items.Count > 1 && this.listSongs.SelectedItem != null)
+			if (this.filePaths != null && this.listSongs.SelectedItem != null)
 			{
 				
 				MessageBox.Show(this.listSongs.SelectedItem.ToString() + " song selected to move to Spanish", "Song ready to transfer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -267,7 +267,7 @@ namespace Song_Divider_by_Language
 		}
 		void BtnPortugueseClick(object sender, EventArgs e)
 		{
-			if (this.listSongs.Items.Count > 1 && this.listSongs.SelectedItem != null)
+			if (this.filePaths != null && this.listSongs.SelectedItem != null)
 			{
 				
 				MessageBox.Show(this.listSongs.SelectedItem.ToString() + " song selected to move to Portuguese", "Song ready to transfer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
